@@ -55,7 +55,7 @@ namespace DockManagerTest
             // If no header matches, the command is set on this new item, which is not in the menu,
             // so the menu stays as it was.
             var mi = new MenuItem();
-            foreach (MenuItem item in mi1)
+            foreach (MenuItem item in mi1.OfType<MenuItem>())
             {
                 // Entries without a header are skipped so that ToString is never called on null.
                 if (item.Header == null) continue;
