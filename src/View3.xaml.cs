@@ -49,7 +49,7 @@ namespace DockManagerTest
         /// Rewires the menu entry whose header contains "Float" so that it toggles between docked
         /// and floating.
         /// </summary>
-        private void XamdDockManager_OptionsMenuOpening(object sender, PaneOptionsMenuOpeningEventArgs e)
+        private void ContentPane_OptionsMenuOpening(object sender, PaneOptionsMenuOpeningEventArgs e)
         {
             ItemCollection mi1 = e.Items;
             // If no header matches, the command is set on this new item, which is not in the menu,
