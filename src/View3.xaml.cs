@@ -51,21 +51,20 @@ namespace DockManagerTest
         /// </summary>
         private void ContentPane_OptionsMenuOpening(object sender, PaneOptionsMenuOpeningEventArgs e)
         {
-            ItemCollection mi1 = e.Items;
             // If no header matches, the command is set on this new item, which is not in the menu,
             // so the menu stays as it was.
-            var mi = new MenuItem();
-            foreach (MenuItem item in mi1.OfType<MenuItem>())
+            var floatingItem = new MenuItem();
+            foreach (MenuItem item in e.Items.OfType<MenuItem>())
             {
                 // Entries without a header are skipped so that ToString is never called on null.
                 if (item.Header == null) continue;
                 if (item.Header.ToString().Contains("Float"))
                 {
-                    mi = item;
+                    floatingItem = item;
                     break;
                 }
             }
-            mi.Command = ContentPaneCommands.ToggleDockedState;
+            floatingItem.Command = ContentPaneCommands.ToggleDockedState;
         }
     }
 }
