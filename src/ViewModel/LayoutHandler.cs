@@ -28,22 +28,22 @@ namespace DockManagerTest.ViewModel
             // Rewind first, because the caller has just written to the stream.
             stream.Position = 0;
             var sr = new StreamReader(stream);
-            string st = sr.ReadToEnd();
+            string layout = sr.ReadToEnd();
             // A later save under an existing name replaces the earlier layout.
             if (Layouts.ContainsKey(logName))
-                Layouts[logName] = st;
+                Layouts[logName] = layout;
             else
-                Layouts.Add(logName, st);
+                Layouts.Add(logName, layout);
         }
 
         public static MemoryStream LoadLayout(string logName)
         {
             // A missing name yields null here and then an exception, so callers check ContainsKey
             // first.
-            string x = Layouts[logName].ToString();
+            string layout = Layouts[logName].ToString();
             var ms = new MemoryStream();
             var sw = new StreamWriter(ms, Encoding.UTF8);
-            sw.Write(x);
+            sw.Write(layout);
             sw.Flush();
             // Rewound so that the reader starts at the first byte.
             ms.Position = 0;
