@@ -1,5 +1,4 @@
 using System.IO;
-using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;

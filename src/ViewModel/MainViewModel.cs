@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using DockManagerTest.ViewModel;
 
 namespace DockManagerTest.ViewModel
 {

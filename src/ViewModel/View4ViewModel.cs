@@ -1,5 +1,3 @@
-using DockManagerTest.ViewModel;
-
 namespace DockManagerTest.ViewModel
 {
     /// <summary>
